@@ -690,6 +690,7 @@ namespace SAFT
             SmsDatalariSirala = new DatalariSirala();
             this.list_SMSDATA.ListViewItemSorter = this.SmsDatalariSirala;
             CallDatalariSirala = new DatalariSirala();
+            this.list_CallsDATA.ListViewItemSorter = this.CallDatalariSirala;
             ContactDatalariSirala = new DatalariSirala();
             this.list_ContactDATA.ListViewItemSorter = this.ContactDatalariSirala;
             ContactDataBaseTablo = new DataTable();
