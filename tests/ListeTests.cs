@@ -126,8 +126,8 @@ namespace SAFT.Tests
             {
                 foreach (ListView liste in new[] { form.list_SMSDATA, form.list_CallsDATA, form.list_ContactDATA })
                 {
-                    Assert.Equal(0, liste.Columns.Count);
-                    Assert.Equal(0, liste.Items.Count);
+                    Assert.Empty(liste.Columns);
+                    Assert.Empty(liste.Items);
                 }
             }
         }
