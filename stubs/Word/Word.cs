@@ -44,7 +44,6 @@ namespace Microsoft.Office.Interop.Word
 
         public void Quit(ref object SaveChanges, ref object OriginalFormat, ref object RouteDocument)
         {
-            Documents.Belgeler.Clear();
         }
     }
 
@@ -122,7 +121,6 @@ namespace Microsoft.Office.Interop.Word
     public class Documents
     {
         private readonly Application uygulama;
-        internal List<Document> Belgeler = new List<Document>();
 
         internal Documents(Application uygulama)
         {
@@ -133,7 +131,6 @@ namespace Microsoft.Office.Interop.Word
         {
             Document belge = new Document { Secim = uygulama.Selection };
             belge.SablonOku((string)Template);
-            Belgeler.Add(belge);
             return belge;
         }
 
@@ -150,9 +147,7 @@ namespace Microsoft.Office.Interop.Word
             {
                 throw new COMException("Sorry, we couldn't find your file. (" + FileName + ")");
             }
-            Document belge = new Document { Secim = uygulama.Selection };
-            Belgeler.Add(belge);
-            return belge;
+            return new Document { Secim = uygulama.Selection };
         }
     }
 
