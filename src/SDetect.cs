@@ -22,9 +22,10 @@ namespace SAFT
         {
             InitializeComponent();
             SDetectPath = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), Application.ProductName), "sdetect");
-            if (File.Exists(Path.Combine(SDetectPath, "sdetect.sd")))
+            string dosya = Path.Combine(SDetectPath, "sdetect.sd");
+            if (File.Exists(dosya))
             {
-                txt_arananlar.Lines = File.ReadAllText(Path.Combine(SDetectPath, "sdetect.sd")).Split(new string[] { "{-?-}" }, StringSplitOptions.None);
+                txt_arananlar.Lines = File.ReadAllText(dosya).Split(new string[] { "{-?-}" }, StringSplitOptions.None);
             }
         }
 

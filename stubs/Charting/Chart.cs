@@ -70,6 +70,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
             return Renkler[sira % Renkler.Length];
         }
 
+        /// <summary>A series without a visible colour takes the palette's.</summary>
+        private Color SeriRengi(Color renk, int sira)
+        {
+            return renk.A == 0 ? Renk(sira) : renk;
+        }
+
         private void Ciz(Graphics g)
         {
             Rectangle alan = new Rectangle(4, 4, Width - 8, Height - 8);
@@ -104,7 +110,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             {
                 DataPoint nokta = seri.Points[i];
                 float aci = (float)(360 * Math.Max(nokta.YValues[0], 0) / toplam);
-                using (Brush firca = new SolidBrush(seri.Color.A == 0 || seri.Color.IsEmpty ? Renk(i) : seri.Color))
+                using (Brush firca = new SolidBrush(SeriRengi(seri.Color, i)))
                 {
                     g.FillPie(firca, daire, baslangic, aci);
                 }
@@ -156,7 +162,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                         continue;
                     }
                     float yukseklik = (float)(Math.Max(Series[s].Points[i].YValues[0], 0) / enBuyuk * (taban - alan.Top));
-                    using (Brush firca = new SolidBrush(Series[s].Color.IsEmpty ? Renk(s) : Series[s].Color))
+                    using (Brush firca = new SolidBrush(SeriRengi(Series[s].Color, s)))
                     {
                         g.FillRectangle(firca, x + s * sutunGenisligi, taban - yukseklik, sutunGenisligi, yukseklik);
                     }
@@ -221,18 +227,15 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         public DataPoint(double xValue, double yValue)
         {
-            XValue = xValue;
             YValues = new[] { yValue };
         }
 
         /// <summary>yValues holds comma-separated Y values, such as "1,1".</summary>
         public DataPoint(double xValue, string yValues)
         {
-            XValue = xValue;
             YValues = yValues.Split(',').Select(y => double.Parse(y, CultureInfo.InvariantCulture)).ToArray();
         }
 
-        public double XValue { get; set; }
         public double[] YValues { get; set; }
         public string AxisLabel { get; set; }
         public Font Font { get; set; }
@@ -259,7 +262,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         /// <summary>A string X value becomes the point's label, as with the category axis.</summary>
         public int AddXY(object xValue, object yValue)
         {
-            DataPoint nokta = new DataPoint(xValue is string ? Count : Convert.ToDouble(xValue), Convert.ToDouble(yValue));
+            DataPoint nokta = new DataPoint(0, Convert.ToDouble(yValue));
             nokta.AxisLabel = xValue is string ? (string)xValue : null;
             Add(nokta);
             return Count - 1;
