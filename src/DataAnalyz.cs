@@ -408,7 +408,7 @@ namespace SAFT
                         {
                             // This "d/M/yyyy" layout is what the monthly counters search for with
                             // "/month/year".
-                            list.Add(string.Format("{0:d/M/yyyy hh:mm:ss}", SaatTarihIslem(System.Int64.Parse(array4[1])).AddHours(1)));
+                            list.Add(string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:d/M/yyyy HH:mm:ss}", SaatTarihIslem(System.Int64.Parse(array4[1])).AddHours(1)));
                         }
                         else
                         {
@@ -418,13 +418,17 @@ namespace SAFT
                                 {
                                     list.Add("incoming");
                                 }
-                                if (array4[1] == "2")
+                                else if (array4[1] == "2")
                                 {
                                     list.Add("outgoing");
                                 }
-                                if (array4[1] == "3")
+                                else if (array4[1] == "3")
                                 {
                                     list.Add("draft");
+                                }
+                                else
+                                {
+                                    list.Add(array4[1]);
                                 }
                             }
                             else
@@ -527,7 +531,7 @@ namespace SAFT
 						}, System.StringSplitOptions.RemoveEmptyEntries);
 			            if (array4[0] == "date")
 			            {
-				            list.Add(string.Format("{0:d/M/yyyy hh:mm:ss}", SaatTarihIslem(System.Int64.Parse(array4[1])).AddHours(1)));
+				            list.Add(string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:d/M/yyyy HH:mm:ss}", SaatTarihIslem(System.Int64.Parse(array4[1])).AddHours(1)));
 			            }
 			            else
 			            {
@@ -537,13 +541,17 @@ namespace SAFT
 					            {
 						            list.Add("incoming");
 					            }
-					            if (array4[1] == "2")
+					            else if (array4[1] == "2")
 					            {
 						            list.Add("outgoing");
 					            }
-					            if (array4[1] == "3")
+					            else if (array4[1] == "3")
 					            {
 						            list.Add("draft");
+					            }
+					            else
+					            {
+						            list.Add(array4[1]);
 					            }
 				            }
 				            else
@@ -554,6 +562,11 @@ namespace SAFT
 					            }
 				            }
 			            }
+		            }
+		            // A record with fewer fields than the first one gets empty cells for the rest.
+		            while (list.Count < this.list_SMSDATA.Columns.Count - 1)
+		            {
+			            list.Add("");
 		            }
 		            DataRow row = SMSDataBaseTablo.NewRow();
 		            row[0] = (i + 1).ToString();
@@ -611,7 +624,7 @@ namespace SAFT
 						}, System.StringSplitOptions.RemoveEmptyEntries);
 			            if (array4[0] == "date")
 			            {
-				            list.Add(string.Format("{0:d/M/yyyy hh:mm:ss}", SaatTarihIslem(System.Int64.Parse(array4[1])).AddHours(1)));
+				            list.Add(string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:d/M/yyyy HH:mm:ss}", SaatTarihIslem(System.Int64.Parse(array4[1])).AddHours(1)));
 			            }
 			            else
 			            {
@@ -621,13 +634,17 @@ namespace SAFT
 					            {
 						            list.Add("incoming");
 					            }
-					            if (array4[1] == "2")
+					            else if (array4[1] == "2")
 					            {
 						            list.Add("outgoing");
 					            }
-					            if (array4[1] == "3")
+					            else if (array4[1] == "3")
 					            {
 						            list.Add("draft");
+					            }
+					            else
+					            {
+						            list.Add(array4[1]);
 					            }
 				            }
 				            else

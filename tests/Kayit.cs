@@ -29,9 +29,9 @@ namespace SAFT.Tests
             return Alanlar(("_id", id), ("thread_id", id), ("address", adres), ("date", tarih), ("type", tip), ("body", govde), ("service_center", "+90542980003" + id));
         }
 
-        public static string Arama(int id, string ad, long tarih)
+        public static string Arama(int id, string ad, long tarih, int tip = 1)
         {
-            return Alanlar(("_id", id), ("number", "+9053200000" + id), ("date", tarih), ("duration", 10 * id), ("type", 1), ("name", ad));
+            return Alanlar(("_id", id), ("number", "+9053200000" + id), ("date", tarih), ("duration", 10 * id), ("type", tip), ("name", ad));
         }
 
         public static string Kisi(int id, string ad)

@@ -9,7 +9,7 @@ namespace SAFT.Tests
     {
         private static string[] OnBirSms()
         {
-            return Enumerable.Range(1, 11).Select(i => Kayit.Sms(i, "+90532000" + i, Kayit.Ms(2013, 3, 11), (i - 1) % 3 + 1, "message " + i)).ToArray();
+            return Enumerable.Range(1, 11).Select(i => Kayit.Sms(i, "+90532000" + i, Kayit.Ms(2013, 3, 11), (i - 1) % 4 + 1, "message " + i)).ToArray();
         }
 
         private static int Sutun(ListView liste, string baslik)
@@ -26,8 +26,10 @@ namespace SAFT.Tests
                 ListView liste = form.list_SMSDATA;
                 Assert.Equal(Enumerable.Range(1, 11).Select(i => i.ToString()), liste.Items.Cast<ListViewItem>().Select(s => s.Text));
                 Assert.Equal("message 10", liste.Items[9].SubItems[Sutun(liste, "body")].Text);
-                Assert.Matches(@"^11/3/2013 \d\d:\d\d:\d\d$", liste.Items[0].SubItems[Sutun(liste, "date")].Text);
-                Assert.Equal(new[] { "incoming", "outgoing", "draft" }, liste.Items.Cast<ListViewItem>().Take(3).Select(s => s.SubItems[Sutun(liste, "type")].Text));
+                int saat = DataAnalyz.SaatTarihIslem(Kayit.Ms(2013, 3, 11)).AddHours(1).Hour;
+                Assert.Equal(string.Format("11/3/2013 {0:00}:00:00", saat), liste.Items[0].SubItems[Sutun(liste, "date")].Text);
+                Assert.Equal(new[] { "incoming", "outgoing", "draft", "4" }, liste.Items.Cast<ListViewItem>().Take(4).Select(s => s.SubItems[Sutun(liste, "type")].Text));
+                Assert.Equal("message 4", liste.Items[3].SubItems[Sutun(liste, "body")].Text);
                 Assert.Equal(400, liste.Columns[Sutun(liste, "body")].Width);
                 Assert.Equal(100, liste.Columns[Sutun(liste, "address")].Width);
                 Assert.Equal(0, liste.Columns[Sutun(liste, "service_center")].Width);
