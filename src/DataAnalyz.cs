@@ -1177,8 +1177,8 @@ namespace SAFT
         /// <summary>
         /// Builds the Word report from SaftReport.dotx next to the executable. Each known
         /// MERGEFIELD is replaced with device details, chart images or tables, and the result is
-        /// saved as a .doc in the configured report folder. Any exception ends the build silently
-        /// through the outer catch.
+        /// saved as a .doc in the configured report folder. Any exception ends the build through the
+        /// outer catch, which hides the progress bar and shows the error.
         /// </summary>
         void WordRaporOlustur()
         {
@@ -1196,10 +1196,9 @@ namespace SAFT
                       string oPath = Path.GetDirectoryName(Application.ExecutablePath);
                       object oTemplatePath = oPath + "\\SaftReport.dotx";
                       DirectoryInfo d = new DirectoryInfo(oPath);
-                      // The file name suffix is the tick count of the executable folder's last
-                      // write time plus one. Reports made while that folder is unchanged get the
-                      // same name.
-                      long UntData = d.LastWriteTime.Ticks + 1;
+                      // The file name suffix is the tick count of the current time, so each report
+                      // gets its own name.
+                      long UntData = DateTime.Now.Ticks;
                       string rasgele = String.Format("{0}", UntData);
                       Word._Application oWord;
                       Word._Document oDoc;
@@ -1253,7 +1252,7 @@ namespace SAFT
                               if (fieldName == "GrafikBuyuk")
                               {
                                   myMergeField.Select();
-                                  SeciliYil = "2012";
+                                  SeciliYil = TarihSecimiYapRapor.Value.ToString();
                                   grafikTablolariOlustur();
                                   MemoryStream ms = new MemoryStream();
                                   Bitmap b;
@@ -1581,7 +1580,14 @@ namespace SAFT
                       MessageBox.Show("Report was generated successfully." + raporPath, "successfully.", System.Windows.Forms.MessageBoxButtons.OK);
                   }));
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                this.Invoke(new MethodInvoker(() =>
+                {
+                    progressBar1.Visible = false;
+                    MessageBox.Show("Report could not be generated. " + ex.GetBaseException().Message, "error", System.Windows.Forms.MessageBoxButtons.OK);
+                }));
+            }
         }
 
         private void panel6_Paint(object sender, PaintEventArgs e)
