@@ -440,6 +440,11 @@ namespace SAFT
                             }
                         }
                     }
+                    // A record with fewer fields than the first one gets empty cells for the rest.
+                    while (list.Count < this.list_ContactDATA.Columns.Count - 1)
+                    {
+                        list.Add("");
+                    }
                     // row[0] mirrors the list view's first column (the row number), so the values
                     // move one place right.
                     DataRow row = ContactDataBaseTablo.NewRow();
@@ -655,6 +660,11 @@ namespace SAFT
 					            }
 				            }
 			            }
+		            }
+		            // A record with fewer fields than the first one gets empty cells for the rest.
+		            while (list.Count < this.list_CallsDATA.Columns.Count - 1)
+		            {
+			            list.Add("");
 		            }
 		            DataRow row = CallsDataBaseTablo.NewRow();
 		            row[0] = (i + 1).ToString();
