@@ -1205,7 +1205,6 @@ namespace SAFT
                       object missing = System.Reflection.Missing.Value;
                       string oPath = Path.GetDirectoryName(Application.ExecutablePath);
                       object oTemplatePath = oPath + "\\SaftReport.dotx";
-                      DirectoryInfo d = new DirectoryInfo(oPath);
                       // The file name suffix is the tick count of the current time, so each report
                       // gets its own name.
                       long UntData = DateTime.Now.Ticks;
