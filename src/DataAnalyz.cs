@@ -211,7 +211,7 @@ namespace SAFT
             for (int i = 0; i < array.Length; i++)
             {
                 string aranan = array[i];
-                ArananlarListesi.Add(aranan.ToLower().ToString().Replace("jane doe", "").Replace("john roe", ""));
+                ArananlarListesi.Add(aranan.ToLower().Replace("jane doe", "").Replace("john roe", ""));
             }
         }
 
@@ -352,9 +352,7 @@ namespace SAFT
         /// </summary>
         public static DateTime SaatTarihIslem(double d)
         {
-            DateTime convertedDate = DateTime.MinValue;
-            convertedDate = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1)).AddMilliseconds(d);
-            return convertedDate;
+            return TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1)).AddMilliseconds(d);
         }
 
         /// <summary>
@@ -827,8 +825,7 @@ namespace SAFT
                         {
                             for (int x = 0; x < this.list_SMSDATA.Items[j].SubItems.Count; x++)
                             {
-                                Color myColor = Color.FromArgb(255, 234, 234);
-                                this.list_SMSDATA.Items[j].SubItems[x].BackColor = myColor;
+                                this.list_SMSDATA.Items[j].SubItems[x].BackColor = Color.FromArgb(255, 234, 234);
                             }
                             // Each (keyword, message) pair is recorded once. A message containing
                             // two keywords adds two entries.
@@ -1207,8 +1204,7 @@ namespace SAFT
                       object oTemplatePath = oPath + "\\SaftReport.dotx";
                       // The file name suffix is the tick count of the current time, so each report
                       // gets its own name.
-                      long UntData = DateTime.Now.Ticks;
-                      string rasgele = String.Format("{0}", UntData);
+                      string rasgele = DateTime.Now.Ticks.ToString();
                       Word._Application oWord;
                       Word._Document oDoc;
                       oWord = new Word.Application();
@@ -1409,10 +1405,9 @@ namespace SAFT
                                           {
                                               for (int x = 1; x <= list_CallsDATA.Columns.Count; x++)
                                               {
-                                                  String sonuc = "";
                                                   // Cells are copied by position, so column 1 holds
                                                   // the row number shown in the list.
-                                                  sonuc = list_CallsDATA.Items[i - 2].SubItems[x - 1].Text;
+                                                  String sonuc = list_CallsDATA.Items[i - 2].SubItems[x - 1].Text;
                                                   newTable.Rows[i].Range.Font.Size = 9;
                                                   newTable.Rows[i].Range.Font.Bold = 0;
                                                   newTable.Cell(i, x).Range.Text = sonuc;
@@ -1466,8 +1461,7 @@ namespace SAFT
                                                   {
                                                       // The number column counts data rows from 1 and does
                                                       // not depend on the list's own first column.
-                                                      int ksonuc = i - 1;
-                                                      sonuc = ksonuc.ToString();
+                                                      sonuc = (i - 1).ToString();
                                                   }
                                                   if (x == 2)
                                                   {
@@ -1527,9 +1521,8 @@ namespace SAFT
                                   
                                   foreach (var v in sonuc)
                                   {
-                                      var tespit = v.Value;
                                       Application.DoEvents();
-                                      gonderilecek += tespit + "(" + v.Count + "),";
+                                      gonderilecek += v.Value + "(" + v.Count + "),";
                                   }
                                   Application.DoEvents();
                                   oWord.Selection.TypeText(gonderilecek);
@@ -1546,43 +1539,9 @@ namespace SAFT
                       // above. A serial number containing characters not allowed in file names
                       // makes SaveAs fail.
                       object filename = Settings.Default.ReportPath + "\\r_" + CihazSerialNo + "_" + rasgele + ".doc";
-                      object missing2 = System.Reflection.Missing.Value;
-                      object missing3 = System.Reflection.Missing.Value;
-                      object missing4 = System.Reflection.Missing.Value;
-                      object missing5 = System.Reflection.Missing.Value;
-                      object missing6 = System.Reflection.Missing.Value;
-                      object missing7 = System.Reflection.Missing.Value;
-                      object missing8 = System.Reflection.Missing.Value;
-                      object missing9 = System.Reflection.Missing.Value;
-                      object missing10 = System.Reflection.Missing.Value;
-                      object missing11 = System.Reflection.Missing.Value;
-                      object missing12 = System.Reflection.Missing.Value;
-                      object missing13 = System.Reflection.Missing.Value;
-                      object missing14 = System.Reflection.Missing.Value;
-                      object missing15 = System.Reflection.Missing.Value;
-                      object missing16 = System.Reflection.Missing.Value;
-                      oDoc.SaveAs(ref filename, ref missing2, ref missing3, ref missing4, ref missing5, ref missing6, ref missing7, ref missing8, ref missing9, ref missing10, ref missing11, ref missing12, ref missing13, ref missing14, ref missing15, ref missing16);
-                      object filename2 = Settings.Default.ReportPath + "\\r_" + CihazSerialNo + "_" + rasgele + ".doc";
-                      object missing17 = System.Reflection.Missing.Value;
-                      object missing18 = System.Reflection.Missing.Value;
-                      object missing19 = System.Reflection.Missing.Value;
-                      object missing20 = System.Reflection.Missing.Value;
-                      object missing21 = System.Reflection.Missing.Value;
-                      object missing22 = System.Reflection.Missing.Value;
-                      object missing23 = System.Reflection.Missing.Value;
-                      object missing24 = System.Reflection.Missing.Value;
-                      object missing25 = System.Reflection.Missing.Value;
-                      object missing26 = System.Reflection.Missing.Value;
-                      object missing27 = System.Reflection.Missing.Value;
-                      object missing28 = System.Reflection.Missing.Value;
-                      object missing29 = System.Reflection.Missing.Value;
-                      object missing30 = System.Reflection.Missing.Value;
-                      object missing31 = System.Reflection.Missing.Value;
-                      oWord.Documents.Open(ref filename2, ref missing17, ref missing18, ref missing19, ref missing20, ref missing21, ref missing22, ref missing23, ref missing24, ref missing25, ref missing26, ref missing27, ref missing28, ref missing29, ref missing30, ref missing31);
-                      object missing32 = System.Reflection.Missing.Value;
-                      object missing33 = System.Reflection.Missing.Value;
-                      object missing34 = System.Reflection.Missing.Value;
-                      ((Word._Application)oWord.Application).Quit(ref missing32, ref missing33, ref missing34);
+                      oDoc.SaveAs(ref filename, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
+                      oWord.Documents.Open(ref filename, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
+                      ((Word._Application)oWord.Application).Quit(ref missing, ref missing, ref missing);
                       progressBar1.Visible = false;
                       string raporPath = Settings.Default.ReportPath + "\\r_" + CihazSerialNo + "_" + rasgele + ".doc";
                       // The message shows the path directly after the sentence, with no separator.
