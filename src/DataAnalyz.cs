@@ -1015,7 +1015,7 @@ namespace SAFT
                     {
                         // Checkbox index i is used as column index i. This relies on the picker
                         // having been filled in column order with one item per column.
-                        if (smsDataCheckBoxViewList.GetItemCheckState(i).ToString() == "Checked")
+                        if (smsDataCheckBoxViewList.GetItemCheckState(i) == CheckState.Checked)
                         {
                             if (list_SMSDATA.Columns[i].Text.Contains("body"))
                             {
