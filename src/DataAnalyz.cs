@@ -179,8 +179,8 @@ namespace SAFT
             try
             {
                 ArananlarListesi = new List<string>();
-                string xAnalid = File.ReadAllText(Path.Combine(SDetectPath,"sdetect.sd"));
-                ArananlarListesiyuklen(xAnalid);
+                string xArananlar = File.ReadAllText(Path.Combine(SDetectPath,"sdetect.sd"));
+                ArananlarListesiyuklen(xArananlar);
             }
             catch (Exception) { }
             TespitEdilenler = new List<string>();
@@ -223,10 +223,10 @@ namespace SAFT
         private int SmsDataAylikSonucDondur(int xay)
         {
             int xtoplamsms = 0;
-            string deyisken = "/" + xay + "/" + SeciliYil;
+            string arananAyYil = "/" + xay + "/" + SeciliYil;
             foreach (DataRow row in SMSDataBaseTablo.Rows)
             {
-                if (row["date"].ToString().ToLower().Contains(deyisken))
+                if (row["date"].ToString().ToLower().Contains(arananAyYil))
                 {
                     xtoplamsms = xtoplamsms + 1;
                 }
@@ -239,16 +239,16 @@ namespace SAFT
         /// </summary>
         private int CallDataAylikSonucDondur(int xay)
         {
-            int xtoplamsms = 0;
-            string deyisken = "/" + xay + "/" + SeciliYil;
+            int xtoplamarama = 0;
+            string arananAyYil = "/" + xay + "/" + SeciliYil;
             foreach (DataRow row in CallsDataBaseTablo.Rows)
             {
-                if (row["date"].ToString().ToLower().Contains(deyisken))
+                if (row["date"].ToString().ToLower().Contains(arananAyYil))
                 {
-                    xtoplamsms = xtoplamsms + 1;
+                    xtoplamarama = xtoplamarama + 1;
                 }
             }
-            return xtoplamsms;
+            return xtoplamarama;
         }
 
         /// <summary>
@@ -1204,7 +1204,7 @@ namespace SAFT
                       object oTemplatePath = oPath + "\\SaftReport.dotx";
                       // The file name suffix is the tick count of the current time, so each report
                       // gets its own name.
-                      string rasgele = DateTime.Now.Ticks.ToString();
+                      string dosyaEki = DateTime.Now.Ticks.ToString();
                       Word._Application oWord;
                       Word._Document oDoc;
                       oWord = new Word.Application();
@@ -1538,12 +1538,12 @@ namespace SAFT
                       // The path is built from the report folder, the serial number and the suffix
                       // above. A serial number containing characters not allowed in file names
                       // makes SaveAs fail.
-                      object filename = Settings.Default.ReportPath + "\\r_" + CihazSerialNo + "_" + rasgele + ".doc";
+                      object filename = Settings.Default.ReportPath + "\\r_" + CihazSerialNo + "_" + dosyaEki + ".doc";
                       oDoc.SaveAs(ref filename, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
                       oWord.Documents.Open(ref filename, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
                       ((Word._Application)oWord.Application).Quit(ref missing, ref missing, ref missing);
                       progressBar1.Visible = false;
-                      string raporPath = Settings.Default.ReportPath + "\\r_" + CihazSerialNo + "_" + rasgele + ".doc";
+                      string raporPath = Settings.Default.ReportPath + "\\r_" + CihazSerialNo + "_" + dosyaEki + ".doc";
                       // The message shows the path directly after the sentence, with no separator.
                       MessageBox.Show("Report was generated successfully." + raporPath, "successfully.", System.Windows.Forms.MessageBoxButtons.OK);
                   }));
