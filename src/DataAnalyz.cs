@@ -356,6 +356,18 @@ namespace SAFT
         }
 
         /// <summary>
+        /// A record with fewer fields than the first one gets empty cells for the rest, one for each
+        /// column after the row-number column.
+        /// </summary>
+        private static void EksikHucreleriDoldur(List<string> list, ListView liste)
+        {
+            while (list.Count < liste.Columns.Count - 1)
+            {
+                list.Add("");
+            }
+        }
+
+        /// <summary>
         /// Builds the contact columns and rows. Column names come from the second record (xds[1]),
         /// and every record is expected to list its fields in the same order. With one record or
         /// none, nothing is built.
@@ -438,11 +450,7 @@ namespace SAFT
                             }
                         }
                     }
-                    // A record with fewer fields than the first one gets empty cells for the rest.
-                    while (list.Count < this.list_ContactDATA.Columns.Count - 1)
-                    {
-                        list.Add("");
-                    }
+                    EksikHucreleriDoldur(list, this.list_ContactDATA);
                     // row[0] mirrors the list view's first column (the row number), so the values
                     // move one place right.
                     DataRow row = ContactDataBaseTablo.NewRow();
@@ -566,11 +574,7 @@ namespace SAFT
 				            }
 			            }
 		            }
-		            // A record with fewer fields than the first one gets empty cells for the rest.
-		            while (list.Count < this.list_SMSDATA.Columns.Count - 1)
-		            {
-			            list.Add("");
-		            }
+		            EksikHucreleriDoldur(list, this.list_SMSDATA);
 		            DataRow row = SMSDataBaseTablo.NewRow();
 		            row[0] = (i + 1).ToString();
 		            for (int j = 0; j < list.Count; j++)
@@ -659,11 +663,7 @@ namespace SAFT
 				            }
 			            }
 		            }
-		            // A record with fewer fields than the first one gets empty cells for the rest.
-		            while (list.Count < this.list_CallsDATA.Columns.Count - 1)
-		            {
-			            list.Add("");
-		            }
+		            EksikHucreleriDoldur(list, this.list_CallsDATA);
 		            DataRow row = CallsDataBaseTablo.NewRow();
 		            row[0] = (i + 1).ToString();
 		            for (int j = 0; j < list.Count; j++)
