@@ -1538,12 +1538,12 @@ namespace SAFT
                       // The path is built from the report folder, the serial number and the suffix
                       // above. A serial number containing characters not allowed in file names
                       // makes SaveAs fail.
-                      object filename = Settings.Default.ReportPath + "\\r_" + CihazSerialNo + "_" + dosyaEki + ".doc";
+                      string raporPath = Settings.Default.ReportPath + "\\r_" + CihazSerialNo + "_" + dosyaEki + ".doc";
+                      object filename = raporPath;
                       oDoc.SaveAs(ref filename, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
                       oWord.Documents.Open(ref filename, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
                       ((Word._Application)oWord.Application).Quit(ref missing, ref missing, ref missing);
                       progressBar1.Visible = false;
-                      string raporPath = Settings.Default.ReportPath + "\\r_" + CihazSerialNo + "_" + dosyaEki + ".doc";
                       // The message shows the path directly after the sentence, with no separator.
                       MessageBox.Show("Report was generated successfully." + raporPath, "successfully.", System.Windows.Forms.MessageBoxButtons.OK);
                   }));
